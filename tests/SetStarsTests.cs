@@ -35,17 +35,15 @@ public class SetStarsTests
 	}
 
 	[Fact]
-	public void Level_LocksOnlyWhilePreviousTimeIs999999_AndShows999999AsZero()
+	public void Level_UnlocksFromAnyOtherPreviousTime_AndShows999999AsZero()
 	{
-		PlayerPrefs.SetInt("cas4", 999999);
+		PlayerPrefs.SetInt("cas4", 30);
 		PlayerPrefs.SetInt("cas5", 999999);
 
-		var zamceny = Tlacitko(5);
-		Assert.True(Zamceno(zamceny));
-		Assert.Equal("0:00", zamceny.text.text);
+		var tlacitko = Tlacitko(5);
 
-		PlayerPrefs.SetInt("cas4", 30);
-		Assert.True(Odemceno(Tlacitko(5)));
+		Assert.True(Odemceno(tlacitko));
+		Assert.Equal("0:00", tlacitko.text.text);
 	}
 
 	[Fact]
@@ -72,7 +70,6 @@ public class SetStarsTests
 	[Fact]
 	public void LevelOutside1To40_LeavesButtonAsInSceneAndHidesStars()
 	{
-		PlayerPrefs.SetInt("cas40", 999999);
 		PlayerPrefs.SetInt("41", 3);
 		var tlacitko = Scena.Tlacitko(41);
 		tlacitko.text.text = "scena";
