@@ -29,13 +29,13 @@ for (var level = 1; level <= 40; level++)
 var kamera = new GameObject();
 kamera.AddComponent<UnderWaterFX>();
 kamera.SendMessage("Start");
-var efekt = kamera.GetComponent<DesaturateEffect>();
+var efekt = kamera.GetComponent<Grayscale>();
 foreach (var arg in args.Where(a => a.StartsWith("enter:") || a.StartsWith("exit:")))
 {
 	var parts = arg.Split(':');
 	var collider = new GameObject { layer = int.Parse(parts[1]) }.AddComponent<Collider>();
 	kamera.SendMessage(parts[0] == "enter" ? "OnTriggerEnter" : "OnTriggerExit", collider);
-	Console.WriteLine($"{arg}: DesaturateEffect {(efekt.enabled ? "on" : "off")}");
+	Console.WriteLine($"{arg}: Grayscale {(efekt.enabled ? "on" : "off")}");
 }
 
 public static class Scena

@@ -2,16 +2,16 @@ using UnityEngine;
 using System.Collections;
 using UnityStandardAssets.ImageEffects;
 
-[RequireComponent (typeof (DesaturateEffect))]
+[RequireComponent (typeof (Grayscale))]
 [RequireComponent (typeof (SphereCollider))]
 [RequireComponent (typeof (Rigidbody))]
 
 public class UnderWaterFX : MonoBehaviour {
-	private DesaturateEffect gE;
+	private Grayscale gE;
 	private SphereCollider sC;
   // Use this for initialization
 	private void Start () {
-		gE  = transform.GetComponent<DesaturateEffect>();
+		gE  = transform.GetComponent<Grayscale>();
 		gE.enabled = false;
 
 		sC = transform.GetComponent<SphereCollider>();

@@ -23,7 +23,7 @@ public class UnderWaterFXTests
 	{
 		var kamera = Kamera();
 
-		Assert.False(kamera.GetComponent<DesaturateEffect>().enabled);
+		Assert.False(kamera.GetComponent<Grayscale>().enabled);
 		Assert.Equal(0.2f, kamera.GetComponent<SphereCollider>().radius);
 		Assert.True(kamera.GetComponent<SphereCollider>().isTrigger);
 		Assert.True(kamera.GetComponent<Rigidbody>().isKinematic);
@@ -34,7 +34,7 @@ public class UnderWaterFXTests
 	public void WaterLayerTurnsEffectOnAndOff_OtherLayersChangeNothing()
 	{
 		var kamera = Kamera();
-		var efekt = kamera.GetComponent<DesaturateEffect>();
+		var efekt = kamera.GetComponent<Grayscale>();
 
 		kamera.SendMessage("OnTriggerEnter", Voda(0));
 		Assert.False(efekt.enabled);
