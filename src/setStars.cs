@@ -77,9 +77,8 @@ public class setStars : MonoBehaviour
 
 
             // Seconds below 10 get a leading "0" so the display reads m:ss. For example, 2 and 5
-            // become "2:05" and 0 and 0 become "0:00"; minutes are not padded. The Format call
-            // with "{0}" passes the padded string through unchanged.
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            // become "2:05" and 0 and 0 become "0:00"; minutes are not padded.
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             // Level 1 takes its star count from key "1". Stars are lit even though no lock applies
             // to this level.
@@ -126,7 +125,7 @@ public class setStars : MonoBehaviour
 
 
             // The same m:ss formatting as in level 1 applies here. A stored 65 displays as "1:05".
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             // aktivace receives the level number as a string because it is used directly as the
             // PlayerPrefs key for the star count.
@@ -162,7 +161,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("3");
         }
@@ -195,7 +194,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("4");
 
@@ -226,7 +225,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("5");
 
@@ -257,7 +256,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("6");
 
@@ -290,7 +289,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("7");
 
@@ -321,7 +320,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("8");
 
@@ -352,7 +351,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("9");
 
@@ -383,7 +382,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("10");
 
@@ -414,7 +413,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("11");
 
@@ -445,7 +444,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("12");
 
@@ -476,7 +475,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("13");
         }
@@ -506,7 +505,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("14");
         }
@@ -536,7 +535,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("15");
         }
@@ -566,7 +565,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("16");
         }
@@ -596,7 +595,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("17");
         }
@@ -626,7 +625,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("18");
         }
@@ -656,7 +655,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("19");
         }
@@ -686,7 +685,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("20");
         }
@@ -716,7 +715,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("21");
         }
@@ -746,7 +745,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("22");
         }
@@ -776,7 +775,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("23");
         }
@@ -806,7 +805,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("24");
         }
@@ -836,7 +835,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("25");
         }
@@ -866,7 +865,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("26");
         }
@@ -896,7 +895,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("27");
         }
@@ -926,7 +925,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("28");
         }
@@ -956,7 +955,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("29");
         }
@@ -986,7 +985,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("30");
         }
@@ -1016,7 +1015,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("31");
         }
@@ -1046,7 +1045,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("32");
         }
@@ -1076,7 +1075,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("33");
         }
@@ -1106,7 +1105,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("34");
         }
@@ -1136,7 +1135,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("35");
         }
@@ -1166,7 +1165,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("36");
         }
@@ -1196,7 +1195,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("37");
         }
@@ -1226,7 +1225,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("38");
         }
@@ -1256,7 +1255,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("39");
         }
@@ -1291,7 +1290,7 @@ public class setStars : MonoBehaviour
             }
 
 
-            text.text = minuty + ":" + System.String.Format("{0}", (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy));
+            text.text = minuty + ":" + (sekundy >= 10 ? sekundy.ToString() : "0" + sekundy);
 
             aktivace("40");
         }
